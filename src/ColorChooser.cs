@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public partial class ColorChooser : MonoBehaviour
+{
+    #region Methods
+
+    public void SetColor(float index)
+    {
+        // The cast truncates, so 2.7 picks colors[2]; the range check comes first.
+        if (index < 0 || index >= colors.Length)
+            return;
+
+        target.material.color = colors[(int)index];
+    }
+
+    public ColorChooser()
+    {
+        colors = new Color[0];
+    }
+
+    #endregion
+}
