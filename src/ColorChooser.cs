@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class ColorChooser : MonoBehaviour
 {
+    public MeshRenderer target;
+    public Color[] colors;
+
     #region Methods
 
     public void SetColor(float index)

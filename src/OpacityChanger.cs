@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class OpacityChanger : MonoBehaviour
 {
+	public GameObject meshToChange;
+	MeshRenderer materialRenderer;
+
 	protected void OnEnable ()
 	{
 		// Resolved on every enable, so ChangeOpacity must not run before OnEnable.
@@ -19,7 +22,7 @@ public partial class OpacityChanger : MonoBehaviour
 			return;
 		}
 		color = materialRenderer.material.color;
-		color.a = 1;
+		color.a = 0;
 		materialRenderer.material.color = color;
 	}
 }
