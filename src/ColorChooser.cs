@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ColorChooser : MonoBehaviour
+public class ColorChooser : MonoBehaviour
 {
     public MeshRenderer target;
     public Color[] colors;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class OpacityChanger : MonoBehaviour
+public class OpacityChanger : MonoBehaviour
 {
 	public GameObject meshToChange;
 	MeshRenderer materialRenderer;
